@@ -53,4 +53,35 @@ namespace MODI
 
         Images Images { [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
+
+    /// <summary>
+    /// The coclass interface: under Mono, new Document() creates the stand-in DocumentClass
+    /// (stubs/MODI).
+    /// </summary>
+    [ComImport, Guid("D4073843-A58A-469A-A8E2-CFF3FF77EE4E"), CoClass(typeof(DocumentClass))]
+    public interface Document : IDocument
+    {
+    }
+
+    /// <summary>
+    /// This interface and the two below carry this project's own GUIDs; they are reached only
+    /// through IDocument.Images.
+    /// </summary>
+    [ComImport, TypeIdentifier, Guid("5E2E4B57-1C43-4F4B-9C1E-2B0F6D6C8A11")]
+    public interface Images
+    {
+        Image this[int index] { [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, TypeIdentifier, Guid("8B7A1D1C-7F2E-4E55-A1B4-3C9D0E6F2B22")]
+    public interface Image
+    {
+        Layout Layout { [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, TypeIdentifier, Guid("2F6C9E3D-4A8B-4C7D-8E1F-5B3A7D9C4E33")]
+    public interface Layout
+    {
+        string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
+    }
 }

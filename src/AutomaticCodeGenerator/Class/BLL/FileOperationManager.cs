@@ -124,8 +124,8 @@ namespace AutomaticCodeGenerator.Class.BLL
                 output = output + "\n\n\n";
 
                 // The parameterless constructor gives defaults by type. DateTime gets
-                // DateTime.Now, int and float get 0, and every other type gets an empty string
-                // literal.
+                // DateTime.Now, int and float get 0, char gets a blank, and every other type gets
+                // an empty string literal.
                 output = output + "public "+table+"() \n { \n";
                 foreach (DataGridViewRow row in grdColumns.Rows)
                 {
@@ -144,6 +144,10 @@ namespace AutomaticCodeGenerator.Class.BLL
                         else if (row.Cells[1].Value.ToString() == "int" || row.Cells[1].Value.ToString() == "float")
                         {
                             output = output + row.Cells[0].Value.ToString().ToLower() + " =  0;\n ";
+                        }
+                        else if (row.Cells[1].Value.ToString() == "char")
+                        {
+                            output = output + row.Cells[0].Value.ToString().ToLower() + " =  ' ';\n ";
                         }
                         else
                         {
