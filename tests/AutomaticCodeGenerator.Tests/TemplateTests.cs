@@ -27,7 +27,7 @@ namespace AutomaticCodeGenerator.Tests
         public void TableClassesCompileWithTheTemplate()
         {
             using (Window window = new Window("News", new object[] { "Details", "ntext", "4000" }, new object[] { "Views", "int" },
-                new object[] { "PublishedOn", "DateTime" }, new object[] { "Rating", "float" }, new object[] { "Code", "char", "1" }))
+                new object[] { "PublishedOn", "DateTime" }, new object[] { "Rating", "float" }, new object[] { "Code", "char", "1" }, new object[] { "summary", "varchar", "200" }))
             {
                 window.Click("btnGenerate");
 

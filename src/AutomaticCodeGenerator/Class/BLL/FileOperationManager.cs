@@ -108,14 +108,14 @@ namespace AutomaticCodeGenerator.Class.BLL
                         // int or DateTime.
                         if (row.Cells[1].Value.ToString() == "varchar" || row.Cells[1].Value.ToString() == "nvarchar" || row.Cells[1].Value.ToString() == "ntext")
                         {
-                            // Backing fields are always lowercased, while the public properties
-                            // below keep the grid's casing. "Title" gives the field title and the
-                            // property Title.
-                            output = output + "private string " + row.Cells[0].Value.ToString().ToLower() + ";\n ";
+                            // Backing fields are always lowercased with a leading underscore, while
+                            // the public properties below keep the grid's casing. "Title" gives the
+                            // field _title and the property Title, and "title" gives _title and title.
+                            output = output + "private string _" + row.Cells[0].Value.ToString().ToLower() + ";\n ";
                         }
                         else
                         {
-                            output = output + "private " + row.Cells[1].Value.ToString() + " " + row.Cells[0].Value.ToString().ToLower() + "; \n";
+                            output = output + "private " + row.Cells[1].Value.ToString() + " _" + row.Cells[0].Value.ToString().ToLower() + "; \n";
                         }                        
 
                     }
@@ -139,19 +139,19 @@ namespace AutomaticCodeGenerator.Class.BLL
 
                         if (row.Cells[1].Value.ToString() == "DateTime")
                         {
-                            output = output + row.Cells[0].Value.ToString().ToLower() + " =  DateTime.Now;\n ";
+                            output = output + "_" + row.Cells[0].Value.ToString().ToLower() + " =  DateTime.Now;\n ";
                         }
                         else if (row.Cells[1].Value.ToString() == "int" || row.Cells[1].Value.ToString() == "float")
                         {
-                            output = output + row.Cells[0].Value.ToString().ToLower() + " =  0;\n ";
+                            output = output + "_" + row.Cells[0].Value.ToString().ToLower() + " =  0;\n ";
                         }
                         else if (row.Cells[1].Value.ToString() == "char")
                         {
-                            output = output + row.Cells[0].Value.ToString().ToLower() + " =  ' ';\n ";
+                            output = output + "_" + row.Cells[0].Value.ToString().ToLower() + " =  ' ';\n ";
                         }
                         else
                         {
-                            output = output + row.Cells[0].Value.ToString().ToLower() + " =  \"\"; \n ";
+                            output = output + "_" + row.Cells[0].Value.ToString().ToLower() + " =  \"\"; \n ";
 
                         }
                     }
@@ -204,7 +204,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
-                        output = output + "this." + row.Cells[0].Value.ToString().ToLower() + " = " + row.Cells[0].Value.ToString().ToLower() + "; \n ";
+                        output = output + "this._" + row.Cells[0].Value.ToString().ToLower() + " = " + row.Cells[0].Value.ToString().ToLower() + "; \n ";
                     }
                 }
 
@@ -229,13 +229,13 @@ namespace AutomaticCodeGenerator.Class.BLL
 
                         if (row.Cells[1].Value.ToString() == "varchar" || row.Cells[1].Value.ToString() == "nvarchar" || row.Cells[1].Value.ToString() == "ntext")
                         {
-                            // The property uses the column name as typed and wraps the lowercased
+                            // The property uses the column name as typed and wraps the underscored
                             // field.
-                            output = output + "public string " + row.Cells[0].Value.ToString() + "\n { \nget \n { \n return " + row.Cells[0].Value.ToString().ToLower() + "; \n } \nset \n { \n " + row.Cells[0].Value.ToString().ToLower() + " = value; \n } \n} \n";
+                            output = output + "public string " + row.Cells[0].Value.ToString() + "\n { \nget \n { \n return _" + row.Cells[0].Value.ToString().ToLower() + "; \n } \nset \n { \n _" + row.Cells[0].Value.ToString().ToLower() + " = value; \n } \n} \n";
                         }
                         else
                         {
-                            output = output + "public " + row.Cells[1].Value.ToString() + " " + row.Cells[0].Value.ToString() + "\n { \nget \n { \n return " + row.Cells[0].Value.ToString().ToLower() + "; \n } \nset \n { \n " + row.Cells[0].Value.ToString().ToLower() + " = value; \n } \n} \n";
+                            output = output + "public " + row.Cells[1].Value.ToString() + " " + row.Cells[0].Value.ToString() + "\n { \nget \n { \n return _" + row.Cells[0].Value.ToString().ToLower() + "; \n } \nset \n { \n _" + row.Cells[0].Value.ToString().ToLower() + " = value; \n } \n} \n";
                         }
                     }
                 }
