@@ -97,11 +97,9 @@ namespace AutomaticCodeGenerator.Class.BLL
                         // "<table>id". For table "News", both "ID" and "NewsId" are skipped.
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        // The name column is also written by hand elsewhere. This test uses fid,
-                        // which holds the same trimmed, lowercased text as col_name, so "name" and
+                        // The name column is also written by hand elsewhere, so "name" and
                         // "<table>name" are both dropped.
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower()+"name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower()+"name")) continue;
 
                         // Only varchar, nvarchar and ntext become string. Any other type text is
                         // copied as written, so it must already be a valid C# type name such as
@@ -134,8 +132,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         if (row.Cells[1].Value.ToString() == "DateTime")
                         {
@@ -170,8 +167,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         if (row.Cells[1].Value.ToString() == "varchar" || row.Cells[1].Value.ToString() == "nvarchar" || row.Cells[1].Value.ToString() == "ntext")
                         {
@@ -201,8 +197,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         output = output + "this._" + row.Cells[0].Value.ToString().ToLower() + " = " + row.Cells[0].Value.ToString().ToLower() + "; \n ";
                     }
@@ -224,8 +219,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         if (row.Cells[1].Value.ToString() == "varchar" || row.Cells[1].Value.ToString() == "nvarchar" || row.Cells[1].Value.ToString() == "ntext")
                         {
@@ -289,8 +283,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         // Each parameter is named "@" plus the column name exactly as it appears
                         // in the grid. The stored procedure's parameter names have to match that
@@ -388,8 +381,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         // String types are read with ToString(), so a database null becomes an
                         // empty string rather than an exception.
@@ -535,8 +527,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         // Label and text box IDs use the column name as typed. The code-behind
                         // refers to txt<column> with the same casing, so the two files must be
@@ -588,8 +579,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         // The conversion matches the column type. An empty or badly formatted box
                         // makes the generated Convert call throw, and the appended catch clause
@@ -634,8 +624,7 @@ namespace AutomaticCodeGenerator.Class.BLL
                         string fid = row.Cells[0].Value.ToString().Trim().ToLower();
                         if (fid.Equals("id") || fid.Equals(table.Trim().ToLower() + "id")) continue;
 
-                        string col_name = row.Cells[0].Value.ToString().Trim().ToLower();
-                        if (col_name.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
+                        if (fid.Equals("name") || fid.Equals(table.Trim().ToLower() + "name")) continue;
 
                         // Every column is shown through ToString(), so DateTime and numbers appear
                         // in the server's default format.
